@@ -13,6 +13,7 @@ namespace OTP
 			txtInput.CharacterCasing = CharacterCasing.Upper;
 			txtKey.CharacterCasing = CharacterCasing.Upper;
 			txtOutput.BackColor = txtOutput.BackColor;
+			CheckforUpdate();
 		}
 
 		private OTP pad;
@@ -69,7 +70,7 @@ namespace OTP
 			btnOutputClear.Enabled = true;
 			btnOutputCopy.Enabled = true;
 			txtMode.Enabled = true;
-			txtMode.Text = "Mode: Encrypt";
+			txtMode.Text = encrypt ? "Mode: Encrypt" : "Mode: Decrypt";
 			lblRemain.Visible = true;
 			txtRemain.Visible = true;
 			lblCharCount.Visible = true;
@@ -184,7 +185,7 @@ namespace OTP
 			string username = System.Security.Principal.WindowsIdentity.GetCurrent().Name;
 			string NetVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
 			// The update label appears only when the page returns exactly "YES".
-			if (RWeb.StringGetWebPage("https://otp.rrivenllc.com/update.php?dv=" + NetVersion + "&wv=" + ostest + "&un=" + username) == "YES")
+			if (RWeb.StringGetWebPage(Properties.Settings.Default.UpdateServer + "update.php?dv=" + NetVersion + "&wv=" + ostest + "&un=" + username) == "YES")
 			{
 				lblUpgrade.Visible = true;
 			}
@@ -193,12 +194,14 @@ namespace OTP
 
 		private void chkDecrypt_Click(object sender, EventArgs e)
 		{
-			changeMode();
+			if (encrypt)
+				changeMode();
 		}
 
 		private void chkEncrypt_Click(object sender, EventArgs e)
 		{
-			changeMode();
+			if (!encrypt)
+				changeMode();
 		}
 
 		private void txtMode_ButtonClick(object sender, EventArgs e)
