@@ -72,7 +72,8 @@ namespace OTP.Tests
 			dialog.ActiveControl.Text = text;
 		}
 
-		static string Encrypt(frmMain form, string key, string input)
+		// Sets the key (unchanged when it is the same text) and the input, and returns what Output shows in the mode in force.
+		static string Enter(frmMain form, string key, string input)
 		{
 			Find<TextBox>(form, "txtKey").Text = key;
 			Find<TextBox>(form, "txtInput").Text = input;
@@ -97,7 +98,7 @@ namespace OTP.Tests
 		{
 			using (var form = Open())
 			{
-				Assert.Equal("01", Encrypt(form, "ABC", "ZZ"));
+				Assert.Equal("01", Enter(form, "ABC", "ZZ"));
 				Assert.Equal("1", Status(form, "txtRemain").Text);
 				Assert.Equal("2", Status(form, "txtCharCount").Text);
 				Assert.Equal("3", Status(form, "txtPadLength").Text);
@@ -109,7 +110,7 @@ namespace OTP.Tests
 		{
 			using (var form = Open())
 			{
-				Assert.StartsWith("Invalid Input!!!", Encrypt(form, "ABC", "Z!"));
+				Assert.StartsWith("Invalid Input!!!", Enter(form, "ABC", "Z!"));
 			}
 		}
 
@@ -119,7 +120,7 @@ namespace OTP.Tests
 			using (var form = Open())
 			{
 				Status(form, "txtOffset").Text = "2";
-				Assert.Equal("Input Longer than KEY, use longer KEY or shorter input!!", Encrypt(form, "ABC", "ZZ"));
+				Assert.Equal("Input Longer than KEY, use longer KEY or shorter input!!", Enter(form, "ABC", "ZZ"));
 				Assert.Equal(Color.Red, Find<TextBox>(form, "txtOutput").BackColor);
 				Find<TextBox>(form, "txtInput").Text = "Z";
 				Assert.NotEqual(Color.Red, Find<TextBox>(form, "txtOutput").BackColor);
@@ -131,12 +132,12 @@ namespace OTP.Tests
 		{
 			using (var form = Open())
 			{
-				Encrypt(form, "ABC", "");
+				Enter(form, "ABC", "");
 				((ToolStripSplitButton)Status(form, "txtMode")).PerformButtonClick();
 				Assert.Equal("Mode: Decrypt", Status(form, "txtMode").Text);
-				Assert.Equal("ZZ", Encrypt(form, "ABC", "01"));
+				Assert.Equal("ZZ", Enter(form, "ABC", "01"));
 				Status(form, "txtOffset").Text = "1";
-				Assert.Equal("ZZ", Encrypt(form, "ABC", "12"));
+				Assert.Equal("ZZ", Enter(form, "ABC", "12"));
 			}
 		}
 
@@ -145,7 +146,7 @@ namespace OTP.Tests
 		{
 			using (var form = Open())
 			{
-				Encrypt(form, "ABC", "ZZ");
+				Enter(form, "ABC", "ZZ");
 				Answer(dialog => Type(dialog, "1"));
 				Menu(form, "fileToolStripMenuItem", "offsetToolStripMenuItem").PerformClick();
 				Assert.Equal("12", Find<TextBox>(form, "txtOutput").Text);
@@ -166,7 +167,7 @@ namespace OTP.Tests
 			{
 				Answer(files => { Type(files, path); Answer(offset => Type(offset, "1")); });
 				Click(form, "btnLoadKey");
-				Assert.Equal("12", Encrypt(form, "", "ZZ"));
+				Assert.Equal("12", Enter(form, "", "ZZ"));
 			}
 			File.Delete(path);
 		}
@@ -197,7 +198,7 @@ namespace OTP.Tests
 		{
 			using (var form = Open())
 			{
-				Encrypt(form, "ABCD", "ZZ");
+				Enter(form, "ABCD", "ZZ");
 				Click(form, "btnOutputCopy");
 				Click(form, "btnInputClear");
 				Assert.Equal("", Find<TextBox>(form, "txtInput").Text);
@@ -270,12 +271,12 @@ namespace OTP.Tests
 		{
 			using (var form = Open())
 			{
-				Encrypt(form, "ABC", "");
+				Enter(form, "ABC", "");
 				var mode = (ToolStripSplitButton)Status(form, "txtMode");
 				mode.DropDownItems["chkDecrypt"].PerformClick();
 				mode.DropDownItems["chkDecrypt"].PerformClick();
 				Assert.Equal("Mode: Decrypt", mode.Text);
-				Assert.Equal("ZZ", Encrypt(form, "ABC", "01"));
+				Assert.Equal("ZZ", Enter(form, "ABC", "01"));
 				mode.DropDownItems["chkEncrypt"].PerformClick();
 				mode.DropDownItems["chkEncrypt"].PerformClick();
 				Assert.Equal("Mode: Encrypt", mode.Text);
@@ -287,9 +288,9 @@ namespace OTP.Tests
 		{
 			using (var form = Open())
 			{
-				Encrypt(form, "A", "");
+				Enter(form, "A", "");
 				((ToolStripSplitButton)Status(form, "txtMode")).PerformButtonClick();
-				Assert.Equal("A", Encrypt(form, "B", "C"));
+				Assert.Equal("A", Enter(form, "B", "C"));
 				Assert.Equal("Mode: Decrypt", Status(form, "txtMode").Text);
 			}
 		}
