@@ -100,9 +100,8 @@ namespace OTP
         {
             string outString = "";
             String myPad = this.contents();
-            // This only compares against the whole key. With an offset j, myPad[i + j] can still
-            // run past the end and throw.
-            if (input.Length > this.lengthINT())
+            // The key must hold the whole input from the offset j on, since myPad[i + j] is read.
+            if (input.Length + j > this.lengthINT())
             {
                 outString = "Input Longer than KEY, use longer KEY or shorter input!!!";
             }
@@ -143,8 +142,12 @@ namespace OTP
         {
             String outString = "";
             String myPad = this.contents();
-            // There is no length or symbol check here, so a key shorter than j + input length
-            // throws.
+            // There is no symbol check here. A key shorter than j + input length gets the same
+            // message as EncryptString.
+            if (input.Length + j > this.lengthINT())
+            {
+                return "Input Longer than KEY, use longer KEY or shorter input!!!";
+            }
             for (int i=0; i< input.Length; i++)
             {
                 outString += this.decryptNew(input[i], myPad[i + j]);
@@ -156,11 +159,11 @@ namespace OTP
             int key = this.stringToInt(keyS);
             int input = this.stringToInt(inputS);
             int result;
-            // Adding mod keeps the difference non-negative before the remainder. For example,
-            // 'A'(1) minus 'C'(3) gives -2, and -2+37=35, which is '8'.
+            // Adding mod to the remainder keeps the result non-negative. For example, 'A'(1) minus
+            // 'C'(3) gives -2, and -2+37=35, which is '8'. A key value of 99 acts as 25 here too.
             if (input - key < 0)
             {
-                result = (input - key + mod) % mod;
+                result = ((input - key) % mod + mod) % mod;
             }
             else
             {
@@ -198,7 +201,7 @@ namespace OTP
             else
             {
                 // Lower-case letters and other characters are not mapped here. Their value of 99
-                // flows into the modular sum unchecked.
+                // flows into the modular sum unchecked, where it acts as 99%37=25.
                 charVal = 99;
             }
             return charVal;

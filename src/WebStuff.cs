@@ -112,16 +112,20 @@ namespace OTP
 
 
                         // In includeEnd mode iEnd already covers the marker, so the remainder
-                        // below skips a further strEnd.Length.
+                        // below skips no further strEnd.Length.
                         result[0] = strSource.Substring(0, iEnd);
 
 
 
                         // advance beyond this segment
 
-                        if (iEnd + strEnd.Length < strSource.Length)
+                        if (!includeEnd)
 
-                            result[1] = strSource.Substring(iEnd + strEnd.Length);
+                            iEnd += strEnd.Length;
+
+                        if (iEnd < strSource.Length)
+
+                            result[1] = strSource.Substring(iEnd);
 
                     }
 
@@ -175,7 +179,10 @@ namespace OTP
                 Application.DoEvents();
                 StreamReader stream2 = new StreamReader(stream);
                 // Read the response into a byte array.
-                byte[] streamAsArray = new BinaryReader(stream).ReadBytes((int)response.ContentLength);
+                // Read to the end, since ContentLength is -1 when the server sends no length.
+                MemoryStream memoryStream = new MemoryStream();
+                stream.CopyTo(memoryStream);
+                byte[] streamAsArray = memoryStream.ToArray();
                 Application.DoEvents();
                 // Create a path for the new file.
                 string dirPath = DestinationPath + fileName;
@@ -238,6 +245,7 @@ namespace OTP
                     // across two reads comes out as replacement characters.
                     resultStringBuilder.Append(Encoding.UTF8.GetString(buffer, 0, num4));
                 }
+                response.Close();
             }
             catch (Exception e)
             {

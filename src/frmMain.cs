@@ -141,8 +141,8 @@ namespace OTP
 				}
 				txtCharCount.Text = txtInput.TextLength.ToString();
 				// With the same numbers, 20 - 10 - 5 leaves 5 characters remaining, and the next
-				// offset shown is 10 + 5 + 1 = 16. In decrypt mode this can go negative, because
-				// that path has no length check.
+				// offset shown is 10 + 5 + 1 = 16. This goes negative when the input is longer than
+				// the key from the offset.
 				txtRemain.Text = (padlength - txtInput.TextLength - offsetINT).ToString();
 				txtPadLength.Text = (txtInput.TextLength + offsetINT + 1).ToString();
 			}
@@ -322,10 +322,10 @@ namespace OTP
 				// exactly as typed.
 				pad = new OTP(txtKey.Text, true);
 				textchange();
-				// EnableAll runs only for the first key character, or while input is still locked.
+				// EnableAll runs only while input is still locked, so editing the key keeps the input.
 				// It clears txtInput, which fires textchange again, so it must run after pad is
 				// rebuilt.
-				if (txtKey.TextLength == 1 || txtInput.ReadOnly)
+				if (txtInput.ReadOnly)
 				{
 					EnableAll();
 				}

@@ -125,6 +125,7 @@ namespace OTP.Tests
 				Find<TextBox>(form, "txtInput").Text = "Z";
 				Assert.NotEqual(Color.Red, Find<TextBox>(form, "txtOutput").BackColor);
 			}
+			Assert.StartsWith("Input Longer than KEY", new OTP("ABC", true).EncryptString("ZZ", 2));
 		}
 
 		[Fact]
@@ -138,6 +139,9 @@ namespace OTP.Tests
 				Assert.Equal("ZZ", Enter(form, "ABC", "01"));
 				Status(form, "txtOffset").Text = "1";
 				Assert.Equal("ZZ", Enter(form, "ABC", "12"));
+				Assert.StartsWith("Input Longer than KEY", Enter(form, "ABC", "123"));
+				Status(form, "txtOffset").Text = "0";
+				Assert.Equal("HELLO", Enter(form, "AB.DE", "IG-PT"));
 			}
 		}
 
@@ -286,13 +290,24 @@ namespace OTP.Tests
 		[Fact]
 		public void NewKeyKeepsTheDecryptModeText()
 		{
+			string path = Path.GetTempFileName();
+			File.WriteAllText(path, "ab\ncd\n");
 			using (var form = Open())
 			{
 				Enter(form, "A", "");
 				((ToolStripSplitButton)Status(form, "txtMode")).PerformButtonClick();
-				Assert.Equal("A", Enter(form, "B", "C"));
+				Answer(files => { Type(files, path); Answer(offset => Type(offset, "0")); });
+				Click(form, "btnLoadKey");
 				Assert.Equal("Mode: Decrypt", Status(form, "txtMode").Text);
+				Assert.Equal("A", Enter(form, "", "B"));
 			}
+			File.Delete(path);
+		}
+
+		[Fact]
+		public void StringInBetweenWithTheEndIncludedKeepsAllThatFollows()
+		{
+			Assert.Equal(new[] { "b>", "cd" }, WebStuff.GetStringInBetween("<", ">", "a<b>cd", false, true));
 		}
 	}
 }
