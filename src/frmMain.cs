@@ -28,7 +28,6 @@ namespace OTP
 
 		private void LoadKey()
 		{
-			string myStringWebResource = "?";
 			// Create an instance of OpenFileDialog 
 			OpenFileDialog dlgOpenFile = new OpenFileDialog();
 
@@ -45,8 +44,7 @@ namespace OTP
 			if (result == DialogResult.OK)
 			{
 				// Open document 
-				myStringWebResource = dlgOpenFile.FileName.ToString();
-				pad = new OTP(myStringWebResource);
+				pad = new OTP(dlgOpenFile.FileName);
 				if (debug)
 				{
 					txtInput.Text = pad.contents();
@@ -110,23 +108,22 @@ namespace OTP
 
 		private void textchange()
 		{
-			int ert;
+			int offset;
 			// A non-numeric offset makes textchange do nothing, so the output keeps whatever it
 			// showed before.
-			bool numeric = int.TryParse(txtOffset.Text, out ert);
+			bool numeric = int.TryParse(txtOffset.Text, out offset);
 			int padlength = pad.lengthINT();
 			if (numeric)
 			{
-				int offsetINT = Convert.ToInt32(txtOffset.Text);
 				if (encrypt)
 				{
 					// Encryption needs one key character per input character, starting at the
 					// offset. For example, a key of 20, an offset of 5 and 10 input characters
 					// fit, since 10 + 5 <= 20.
-					if (txtInput.TextLength + offsetINT <= padlength)
+					if (txtInput.TextLength + offset <= padlength)
 					{
 						txtOutput.BackColor = DefaultBackColor;
-						txtOutput.Text = pad.EncryptString(txtInput.Text.ToString(), ert);
+						txtOutput.Text = pad.EncryptString(txtInput.Text, offset);
 					}
 					else
 					{
@@ -137,14 +134,14 @@ namespace OTP
 				}
 				else
 				{
-					txtOutput.Text = pad.DecryptString(txtInput.Text.ToString(), ert);
+					txtOutput.Text = pad.DecryptString(txtInput.Text, offset);
 				}
 				txtCharCount.Text = txtInput.TextLength.ToString();
 				// With the same numbers, 20 - 10 - 5 leaves 5 characters remaining, and the next
 				// offset shown is 10 + 5 + 1 = 16. This goes negative when the input is longer than
 				// the key from the offset.
-				txtRemain.Text = (padlength - txtInput.TextLength - offsetINT).ToString();
-				txtPadLength.Text = (txtInput.TextLength + offsetINT + 1).ToString();
+				txtRemain.Text = (padlength - txtInput.TextLength - offset).ToString();
+				txtPadLength.Text = (txtInput.TextLength + offset + 1).ToString();
 			}
 		}
 
@@ -161,12 +158,12 @@ namespace OTP
 
 		private void btnInputCopy_Click(object sender, EventArgs e)
 		{
-			Clipboard.SetText(txtInput.Text.ToString());
+			Clipboard.SetText(txtInput.Text);
 		}
 
 		private void btnOutputCopy_Click(object sender, EventArgs e)
 		{
-			Clipboard.SetText(txtOutput.Text.ToString());
+			Clipboard.SetText(txtOutput.Text);
 		}
 
 		private void btnInputPaste_Click(object sender, EventArgs e)
@@ -181,11 +178,11 @@ namespace OTP
 
 		private void CheckforUpdate()
 		{
-			string ostest = Environment.OSVersion.ToString() + " - " + Environment.Version.ToString();
+			string osVersion = Environment.OSVersion.ToString() + " - " + Environment.Version.ToString();
 			string username = System.Security.Principal.WindowsIdentity.GetCurrent().Name;
-			string NetVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
+			string appVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
 			// The update label appears only when the page returns exactly "YES".
-			if (RWeb.StringGetWebPage(Properties.Settings.Default.UpdateServer + "update.php?dv=" + NetVersion + "&wv=" + ostest + "&un=" + username) == "YES")
+			if (RWeb.StringGetWebPage(Properties.Settings.Default.UpdateServer + "update.php?dv=" + appVersion + "&wv=" + osVersion + "&un=" + username) == "YES")
 			{
 				lblUpgrade.Visible = true;
 			}
@@ -248,9 +245,9 @@ namespace OTP
 				prs.StartInfo.FileName = url;
 				prs.Start();
 			}
-			catch (Exception ert)
+			catch (Exception ex)
 			{
-				Console.WriteLine(ert.Message);
+				Console.WriteLine(ex.Message);
 			}
 		}
 
