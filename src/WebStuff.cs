@@ -11,23 +11,23 @@ namespace OTP
 
 
 
-        protected static void MessgeError(Exception ex, string what, string details, bool alert)
+        protected static void MessageError(Exception ex, string what, string details, bool alert)
         {
 
 
 
             string myError = "Error Occured During: " + what + " " + details + " " + ex;
             // Log folder under the user's roaming AppData. It is created on first use.
-            string CompanyName = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString() + "\\OTP\\";
-            if (!System.IO.Directory.Exists(CompanyName))
+            string logFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\OTP\\";
+            if (!System.IO.Directory.Exists(logFolder))
             {
-                System.IO.Directory.CreateDirectory(CompanyName);
+                System.IO.Directory.CreateDirectory(logFolder);
             }
 
 
             StreamWriter logFile;
             // The writer opens in append mode, so the log accumulates across runs.
-            logFile = new StreamWriter(CompanyName + "\\Error-OTP.txt", true);
+            logFile = new StreamWriter(logFolder + "\\Error-OTP.txt", true);
             // Only the message text is ROT13-scrambled. The timestamp stays readable, and applying
             // Transform again restores the text.
             logFile.WriteLine(DateTime.Now.ToString() + " " + Rot13.Transform(myError));
@@ -141,12 +141,12 @@ namespace OTP
             }
             catch (Exception exp)
             {
-                MessgeError(exp, "Reading String Registry", strBegin + "," + strEnd + " " + strSource + "," + includeBegin + "," + includeEnd, true);
-                // A single space in errorf[0] sets the error result apart from a normal empty
+                MessageError(exp, "Reading String Registry", strBegin + "," + strEnd + " " + strSource + "," + includeBegin + "," + includeEnd, true);
+                // A single space in errorResult[0] sets the error result apart from a normal empty
                 // match.
-                string[] errorf = { "", "" };
-                errorf[0] = " ";
-                return errorf;
+                string[] errorResult = { "", "" };
+                errorResult[0] = " ";
+                return errorResult;
             }
 
         }
@@ -161,13 +161,12 @@ namespace OTP
         {
             try
             {
-                string url = fileurl;
                 // Create Directory if Not Exists
                 if (!System.IO.Directory.Exists(DestinationPath))
                 {
                     System.IO.Directory.CreateDirectory(DestinationPath);
                 }
-                System.Net.WebRequest req = HttpWebRequest.Create(url);
+                System.Net.WebRequest req = HttpWebRequest.Create(fileurl);
 
                 // This is a 60-second timeout, ten times the one used in StringGetWebPage.
                 req.Timeout = 60000;
@@ -177,7 +176,6 @@ namespace OTP
                 // Create a Stream object.  
                 Stream stream = response.GetResponseStream();
                 Application.DoEvents();
-                StreamReader stream2 = new StreamReader(stream);
                 // Read the response into a byte array.
                 // Read to the end, since ContentLength is -1 when the server sends no length.
                 MemoryStream memoryStream = new MemoryStream();
@@ -185,22 +183,21 @@ namespace OTP
                 byte[] streamAsArray = memoryStream.ToArray();
                 Application.DoEvents();
                 // Create a path for the new file.
-                string dirPath = DestinationPath + fileName;
+                string filePath = DestinationPath + fileName;
                 Application.DoEvents();
                 // Create a New File. 
-                BinaryWriter binwriter = new BinaryWriter(System.IO.File.Open(dirPath, FileMode.Create));
+                BinaryWriter binwriter = new BinaryWriter(System.IO.File.Open(filePath, FileMode.Create));
                 // Write the downloaded bytes to the file.
                 binwriter.Write(streamAsArray);
                 // Close the file and stream.
                 binwriter.Close();
-                stream2.Close();
                 stream.Close();
                 response.Close();
 
             }
             catch (Exception e)
             {
-                MessgeError(e, "Grabbing Info From Web", fileurl + " " + fileName + " " + DestinationPath, true);
+                MessageError(e, "Grabbing Info From Web", fileurl + " " + fileName + " " + DestinationPath, true);
             }
         }
 
@@ -213,7 +210,7 @@ namespace OTP
             StringBuilder resultStringBuilder;
             try
             {
-                int num4;
+                int bytesRead;
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(uri);
                 // A 6-second timeout. Any failure returns the literal string "error" without
                 // showing an alert.
@@ -239,17 +236,17 @@ namespace OTP
                 byte[] buffer = new byte[length];
                 resultStringBuilder = new StringBuilder(length);
                 // Reads run until the stream ends, so the buffer size only limits each chunk.
-                while ((num4 = stream.Read(buffer, 0, buffer.Length)) != 0)
+                while ((bytesRead = stream.Read(buffer, 0, buffer.Length)) != 0)
                 {
                     // Each chunk is decoded on its own, so a multi-byte UTF-8 character split
                     // across two reads comes out as replacement characters.
-                    resultStringBuilder.Append(Encoding.UTF8.GetString(buffer, 0, num4));
+                    resultStringBuilder.Append(Encoding.UTF8.GetString(buffer, 0, bytesRead));
                 }
                 response.Close();
             }
             catch (Exception e)
             {
-                MessgeError(e, "Grabbing Info From Web", uri, false);
+                MessageError(e, "Grabbing Info From Web", uri, false);
                 resultStringBuilder = new StringBuilder("error");
             }
             return resultStringBuilder.ToString();
