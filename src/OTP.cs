@@ -33,13 +33,12 @@ namespace OTP
             }
 
         }
-        public OTP(string path,bool input)
+        public OTP(string path,bool isKeyText)
         {
-            // When input is true, path is the key text itself, stored as a one-line pad.
-            if (input==true)
+            // When isKeyText is true, path is the key text itself, stored as a one-line pad.
+            if (isKeyText==true)
             {
-                string[] newString = { path };
-                this.pad = newString;
+                this.pad = new string[] { path };
             }
             else if (path != "?")
             {
@@ -54,8 +53,7 @@ namespace OTP
         }
         public int lengthINT()
         {
-            int length = 0;
-            length = this.contents().Length;
+            int length = this.contents().Length;
             if (length >= 0 )
             {
                 return length;
@@ -96,12 +94,12 @@ namespace OTP
             }
             return thisString;
         }
-        public string EncryptString(string input, int j)
+        public string EncryptString(string input, int keyOffset)
         {
             string outString = "";
             String myPad = this.contents();
-            // The key must hold the whole input from the offset j on, since myPad[i + j] is read.
-            if (input.Length + j > this.lengthINT())
+            // The key must hold the whole input from keyOffset on, since myPad[i + keyOffset] is read.
+            if (input.Length + keyOffset > this.lengthINT())
             {
                 outString = "Input Longer than KEY, use longer KEY or shorter input!!!";
             }
@@ -115,15 +113,15 @@ namespace OTP
                     int offset = this.getOffset(input[i]);
                     Console.WriteLine(offset);
 
-                    // Key character i + j is paired with message character i, so j sets where in
-                    // the key this message starts.
-                    Console.WriteLine(this.getOffset(myPad[i + j]));
+                    // Key character i + keyOffset is paired with message character i, so keyOffset
+                    // sets where in the key this message starts.
+                    Console.WriteLine(this.getOffset(myPad[i + keyOffset]));
                     if (offset == 99)
                     {
                         return "Invalid Input!!! Check your input only has A-Z 0-9 and SPACE";
                     }
 
-                    outString += this.encryptNew(input[i], myPad[i + j]);
+                    outString += this.encryptNew(input[i], myPad[i + keyOffset]);
                 }
             }
             return outString;
@@ -138,19 +136,19 @@ namespace OTP
             return this.intToString((input + key) % mod);
         }
         
-        public String DecryptString(string input,int j)
+        public String DecryptString(string input,int keyOffset)
         {
             String outString = "";
             String myPad = this.contents();
-            // There is no symbol check here. A key shorter than j + input length gets the same
+            // There is no symbol check here. A key shorter than keyOffset + input length gets the same
             // message as EncryptString.
-            if (input.Length + j > this.lengthINT())
+            if (input.Length + keyOffset > this.lengthINT())
             {
                 return "Input Longer than KEY, use longer KEY or shorter input!!!";
             }
             for (int i=0; i< input.Length; i++)
             {
-                outString += this.decryptNew(input[i], myPad[i + j]);
+                outString += this.decryptNew(input[i], myPad[i + keyOffset]);
             }
             return outString;
         }
